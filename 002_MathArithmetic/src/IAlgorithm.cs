@@ -1,0 +1,7 @@
+namespace MathArithmetic
+{
+	public interface IAlgorithm
+	{
+		double Calculate(string expression);
+	}
+}
