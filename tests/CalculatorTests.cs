@@ -1,15 +1,14 @@
 using System;
+using MathArithmetic;
 using MathService;
 using Xunit;
 
 public class CalculatorTests
 {
-	[Theory]
-	[InlineData("(1+2)*3 - 4/8", 8.5)]
-	[InlineData("8-2-1", 5)]
-	public void CalculatesValidExpressions(string expression, double expected)
+	[Fact]
+	public void CalculatesValidExpression()
 	{
-		Assert.Equal(expected, new MyCalculatorService().Calculator(expression));
+		Assert.Equal(7.5, new MyCalculatorService().Calculator("(1+2)*3 - 4/8 - 1"));
 	}
 
 	[Theory]
@@ -22,5 +21,13 @@ public class CalculatorTests
 	public void RejectsInvalidExpressions(string expression)
 	{
 		Assert.Throws<ArgumentException>(() => new MyCalculatorService().Calculator(expression));
+	}
+
+	[Fact]
+	public void FindsInfixAlgorithm()
+	{
+		var plugIns = new AlgorithmPlugIns();
+		plugIns.FindAllAlgorithmObjs();
+		Assert.Contains(plugIns.AlgorithmObjs, a => a is InfixAlgorithm);
 	}
 }

@@ -1,14 +1,12 @@
 using System;
 using System.ServiceModel;
+using MathService;
 
-namespace MathService
+class Program
 {
-    class Program
+    static void Main()
     {
-        static void Main()
-        {
-            new ServiceHost(typeof(MyCalculatorService), new Uri("http://localhost:8733/MathService")).Open();
-            Console.ReadLine();
-        }
+        new ServiceHost(typeof(MyCalculatorService), new Uri("http://localhost:8733/MathService")).Open();
+        Console.ReadLine();
     }
 }

@@ -1,15 +1,17 @@
 using System.Collections.Generic;
+using System.ComponentModel.Composition;
 using System.Globalization;
 using System.Text.RegularExpressions;
 
 namespace MathArithmetic
 {
+	[Export(typeof(IAlgorithm))]
 	public class InfixAlgorithm : IAlgorithm
 	{
 		public double Calculate(string expression)
 		{
 			var numbers = new Stack<double>();
-			// The expression is read as if it stood in parentheses.
+			// Read as if in parentheses.
 			var operators = new Stack<char>(new[] { '(' });
 			foreach (Match token in Regex.Matches(expression + ")", @"[0-9.]+|\S"))
 			{
